@@ -17,6 +17,7 @@ public class move : MonoBehaviour
     void Start()
     {
         rb = gameObject.GetComponent<Rigidbody2D>();
+        sour = gameObject.GetComponent<AudioSource>();
     }
 
     void Update()
