@@ -3,7 +3,7 @@ using UnityEngine;
 
 var player = new GameObject();
 var body = player.AddComponent<Rigidbody2D>();
-player.AddComponent<AudioSource>();
+var sound = player.AddComponent<AudioSource>();
 var runner = player.AddComponent<move>();
 runner.speed = 0.5f;
 runner.JumpH = 10;
@@ -29,6 +29,7 @@ Frame();
 player.SendMessage("OnCollisionEnter2D", ground);
 player.SendMessage("OnCollisionExit2D", hit);
 Frame();
+sound.isPlaying = false; // the clip ends
 Frame();
 player.SendMessage("OnCollisionExit2D", ground);
 Frame();

@@ -22,7 +22,7 @@ public class move : MonoBehaviour
 
     void Update()
     {
-        sour.PlayOneShot(aud);
+        if (!sour.isPlaying) sour.PlayOneShot(aud);
 
       
     }

@@ -53,7 +53,8 @@ public class Rigidbody2D : Component
 public class AudioClip { public string name; }
 public class AudioSource : Component
 {
-    public void PlayOneShot(AudioClip clip) => Console.WriteLine("play " + clip.name);
+    public bool isPlaying;
+    public void PlayOneShot(AudioClip clip) { isPlaying = true; Console.WriteLine("play " + clip.name); }
 }
 public enum KeyCode { Mouse0 }
 public static class Input
