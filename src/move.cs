@@ -11,18 +11,18 @@ public class move : MonoBehaviour
     public float Score = 0;
     public GameObject plane;
     public AudioClip aud;
-    AudioSource sour;
+    AudioSource source;
     public Transform tran;
 
     void Start()
     {
         rb = gameObject.GetComponent<Rigidbody2D>();
-        sour = gameObject.GetComponent<AudioSource>();
+        source = gameObject.GetComponent<AudioSource>();
     }
 
     void Update()
     {
-        if (!sour.isPlaying) sour.PlayOneShot(aud);
+        if (!source.isPlaying) source.PlayOneShot(aud);
 
       
     }
